@@ -62,6 +62,8 @@ namespace DenyViewFolder
                 else
                 {
                     Application.Run(new FrmMain(nLogon));
+                    // Mono raises no FormClosed at Application.Exit, so the settings are also saved here.
+                    Settings.Save();
                     // Release only after the main window closes, because that ends this copy's
                     // claim.
                     mutex.ReleaseMutex();
