@@ -60,7 +60,7 @@ namespace DenyViewFolder
    this.Text = "パスワード変更";
    lblPassword.Text = "現在のパスワード";
    lblNewPassword.Visible = txtNewPassword.Visible = lblConfirm.Visible = txtConfirm.Visible = true;
-   this.ClientSize = new System.Drawing.Size(this.ClientSize.Width, 112);
+   this.ClientSize = new System.Drawing.Size(this.ClientSize.Width, txtConfirm.Bottom + txtPassword.Top);
 
    if (this.ShowDialog() != DialogResult.OK)
    {
