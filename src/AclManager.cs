@@ -11,17 +11,41 @@ namespace DenyViewFolder
  public static class AclManager
  {
   /// <summary>
-  /// Everyone の一覧表示とフォルダ移動 (ファイルでは読み取りと実行) を拒否する規則を作ります。
-  /// アクセス規則の読み取りと変更は拒否しないので、Permit で元に戻せます。
+  /// Everyone (World SID) です。
   /// </summary>
-  private static FileSystemAccessRule DenyRule()
+  private static readonly SecurityIdentifier Everyone = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
+
+  /// <summary>
+  /// Everyone の一覧表示とフォルダ移動 (ファイルでは読み取りと実行) を拒否する規則を、追加 (true) または削除 (false) します。
+  /// アクセス規則の読み取りと変更は拒否しないので、Permit で元に戻せます。書き込めたら true を返します。
+  /// </summary>
+  private static bool WriteDenyRule(string path, bool add)
   {
-   return new FileSystemAccessRule(
-    new SecurityIdentifier(WellKnownSidType.WorldSid, null),
-    FileSystemRights.ListDirectory | FileSystemRights.Traverse,
-    InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
-    PropagationFlags.None,
-    AccessControlType.Deny);
+   try
+   {
+    FileSystemAccessRule rule = new FileSystemAccessRule(
+     Everyone,
+     FileSystemRights.ListDirectory | FileSystemRights.Traverse,
+     InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
+     PropagationFlags.None,
+     AccessControlType.Deny);
+    DirectorySecurity security = Directory.GetAccessControl(path);
+
+    if (add)
+    {
+     security.AddAccessRule(rule);
+    }
+    else
+    {
+     security.RemoveAccessRule(rule);
+    }
+    Directory.SetAccessControl(path, security);
+    return true;
+   }
+   catch (Exception)
+   {
+    return false;
+   }
   }
 
   /// <summary>
@@ -29,17 +53,7 @@ namespace DenyViewFolder
   /// </summary>
   public static bool Deny(string path)
   {
-   try
-   {
-    DirectorySecurity security = Directory.GetAccessControl(path);
-    security.AddAccessRule(DenyRule());
-    Directory.SetAccessControl(path, security);
-    return true;
-   }
-   catch (Exception)
-   {
-    return false;
-   }
+   return WriteDenyRule(path, true);
   }
 
   /// <summary>
@@ -47,17 +61,7 @@ namespace DenyViewFolder
   /// </summary>
   public static bool Permit(string path)
   {
-   try
-   {
-    DirectorySecurity security = Directory.GetAccessControl(path);
-    security.RemoveAccessRule(DenyRule());
-    Directory.SetAccessControl(path, security);
-    return true;
-   }
-   catch (Exception)
-   {
-    return false;
-   }
+   return WriteDenyRule(path, false);
   }
 
   /// <summary>
@@ -67,11 +71,9 @@ namespace DenyViewFolder
   {
    try
    {
-    SecurityIdentifier everyone = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
-
     foreach (FileSystemAccessRule rule in Directory.GetAccessControl(path).GetAccessRules(true, false, typeof(SecurityIdentifier)))
     {
-     if (rule.AccessControlType == AccessControlType.Deny && everyone.Equals(rule.IdentityReference))
+     if (rule.AccessControlType == AccessControlType.Deny && Everyone.Equals(rule.IdentityReference))
      {
       return false;
      }

@@ -65,7 +65,7 @@ namespace DenyViewFolder.Tests
    When(f => f is FrmLogon, f =>
    {
     Get<TextBox>(f, "txtPassword").Text = password;
-    Get<Button>(f, "btnOK").PerformClick();
+    Click(f, "btnOK");
    });
   }
 
