@@ -474,8 +474,8 @@ namespace DenyViewFolder
       {
        foreach (WmiController.DriveData drv in _drive)
        {
-        // Drive roots and special system folders are refused here. The drop handler does not check
-        // this again, so it only takes effect through this Effect value.
+        // Drive roots and special system folders are refused here, and the drop handler checks each
+        // folder again, so a drop that mixes them with acceptable folders adds only the acceptable ones.
         if (drv.DriveLetter == di.Root.Name && CheckIgnorePath(di))
         {
          e.Effect = DragDropEffects.Copy;
@@ -515,7 +515,7 @@ namespace DenyViewFolder
       {
        foreach (WmiController.DriveData drv in _drive)
        {
-        if (drv.DriveLetter == di.Root.Name)
+        if (drv.DriveLetter == di.Root.Name && CheckIgnorePath(di))
         {
          UserContents.DriveContents contDrive = new UserContents.DriveContents(drv.DriveSerial);
          // contDrive is added only when no entry exists yet for this serial. Otherwise only the
@@ -764,8 +764,10 @@ namespace DenyViewFolder
       {
        AttributeManager.SystemAttribute(cont.Path, true);
        // Deny sets the system attribute before changing the access rights, the reverse of permit.
-       // If Deny returns false the attribute stays set while IsPermit is left unchanged.
+       // If Deny returns false the attribute is cleared again, as IsPermit is left unchanged.
        ispass = AclManager.Deny(cont.Path);
+       if (!ispass)
+        AttributeManager.SystemAttribute(cont.Path, false);
       }
 
       if (ispass)

@@ -57,6 +57,8 @@ namespace DenyViewFolder
                 if (nLogon < 0)
                 {
                     Application.Exit();
+                    mutex.ReleaseMutex();
+                    mutex.Close();
                     return;
                 }
                 else
