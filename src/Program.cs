@@ -58,8 +58,6 @@ namespace DenyViewFolder
                 {
                     Application.Exit();
                     mutex.ReleaseMutex();
-                    mutex.Close();
-                    return;
                 }
                 else
                 {
