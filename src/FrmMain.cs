@@ -309,7 +309,7 @@ namespace DenyViewFolder
   }
 
   /// <summary>
-  /// mnuMenuReg.Clickイベント
+  /// mnuRegister.Clickイベント
   /// </summary>
   private void mnuRegister_Click(object sender, EventArgs e)
   {
